@@ -68,7 +68,7 @@ namespace Computing_Project {
                     }
                     Close();
                 }
-                else if (RPG1.player.TotalDeck[playerAttackCardPos].StatusEffect == "Energy conversion") {
+                else if (RPG1.player.TotalDeck[playerAttackCardPos].StatusEffect == "Energy \nconversion") {
                     // Health is taken before cardUse with no floor, so this can bring the player
                     // to zero or below.
                     RPG1.player.HealthCurrent = RPG1.player.HealthCurrent - RPG1.player.TotalDeck[playerAttackCardPos].StatusDamage;

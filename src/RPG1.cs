@@ -355,6 +355,8 @@ namespace Computing_Project
 			
 			// Place gold coins object into the players inventory list.
 			player.Inventory.Add(Methods.coin);
+			// A saved inventory replaces the starting coins.
+			LoadInventory();
             
             // Text for the Battle Master NPC speech.
 			battleMasterSpeech[0] = "To fight you use cards, then click end turn when you have nothing more you wish to do";
@@ -397,9 +399,32 @@ namespace Computing_Project
 		}
 		private void RPG1_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			// XmlWriter.Create needs the Data folder to exist.
+			System.IO.Directory.CreateDirectory("Data");
+			SaveInventory();
 		}
 		private void LoadInventory()
 		{
+			// Reads back the file written by SaveInventory, where there is one.
+			string InventorySave = "Data//Inventory";
+			if (!System.IO.File.Exists(InventorySave))
+			{
+				return;
+			}
+			XmlDocument document = new XmlDocument();
+			document.Load(InventorySave);
+			// The elements are numbered (item1, item2, ...), so every child is read whatever its tag.
+			foreach (XmlNode savedItem in document.DocumentElement.ChildNodes)
+			{
+				Methods.item loadedItem = player.Inventory.Find(x => x.Name == savedItem["name"].InnerText);
+				if (loadedItem == null)
+				{
+					loadedItem = new Methods.item();
+					loadedItem.Name = savedItem["name"].InnerText;
+					player.Inventory.Add(loadedItem);
+				}
+				loadedItem.Quantity = Convert.ToInt32(savedItem["quantity"].InnerText);
+			}
 		}
 		private void btnViewDeck_Click(object sender, EventArgs e)
 		{
