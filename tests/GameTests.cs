@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Computing_Project;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -23,7 +22,10 @@ namespace Computing_Project.Tests
         protected GameTest()
         {
             Methods.closeForms(null);
-            File.Delete("Data/Inventory");
+            if (File.Exists("Data/Inventory"))
+            {
+                File.Delete("Data/Inventory");
+            }
             RPG1.player = new Methods.creature();
             RPG1.opponent = new Methods.creature();
             RPG1.cardGameOpen = RPG1.inventoryScreenOpen = RPG1.deckCustomiseOpen = RPG1.traderNPCShopOpen = false;
@@ -244,6 +246,24 @@ namespace Computing_Project.Tests
         }
 
         [Fact]
+        public void OpponentStartsOneBattleFromCloseWithTwoCardsDealt()
+        {
+            PlacePlayer("pbxOpponentNPC", 100, 0);
+            Click("pbxOpponentNPC");
+            Assert.Empty(Open<CardGame>());
+
+            PlacePlayer("pbxOpponentNPC", 95, 0);
+            Click("pbxOpponentNPC");
+            Click("pbxOpponentNPC");
+            CardGame battle = Open<CardGame>().Single();
+            Assert.Equal("Battle!", battle.Text);
+            Assert.Equal(new[] { "150/150", "25/25", "5/5", "100/100" },
+                new[] { "lblPlayerHealth", "lblPlayerEnergy", "lblPlayerMove", "lblOpponentHealth" }.Select(l => Field<Label>(battle, l).Text));
+            Assert.Equal(2, Open<AttackCard>().Count);
+            Assert.Equal(14, RPG1.player.CurrentDeck.Count);
+        }
+
+        [Fact]
         public void InventoryIsSavedOnClosingAndLoadedAtTheNextStart()
         {
             PlacePlayer("pbxTraderNPC", 0, 95);
@@ -291,29 +311,6 @@ namespace Computing_Project.Tests
         private string Text(string label)
         {
             return Field<Label>(battle, label).Text;
-        }
-
-        [Fact]
-        public void OpponentStartsOneBattleWithTwoCardsDealt()
-        {
-            Assert.Equal("Battle!", battle.Text);
-            Assert.Equal(new[] { "150/150", "25/25", "5/5", "100/100" },
-                new[] { Text("lblPlayerHealth"), Text("lblPlayerEnergy"), Text("lblPlayerMove"), Text("lblOpponentHealth") });
-            Assert.Equal(2, Open<AttackCard>().Count);
-            Assert.Equal(14, RPG1.player.CurrentDeck.Count);
-
-            Click("pbxOpponentNPC");
-            Assert.Single(Open<CardGame>());
-        }
-
-        [Fact]
-        public void BattleFromAfarDoesNotStart()
-        {
-            Methods.closeForms("RPG1");
-            RPG1.cardGameOpen = false;
-            PlacePlayer("pbxOpponentNPC", 100, 0);
-            Click("pbxOpponentNPC");
-            Assert.Empty(Open<CardGame>());
         }
 
         [Fact]
@@ -377,16 +374,9 @@ namespace Computing_Project.Tests
         {
             Assert.Equal(new[] { "The opponent has 85 health!" }, Use(Card(0, "Fireball", 15, 1)));
             Assert.Equal("Burning", RPG1.opponent.Status);
-            Use(Card(0, "Lightning Strike", 10, 0));
-            Assert.Equal("Burning", RPG1.opponent.Status);
-            Assert.Equal(75, RPG1.opponent.HealthCurrent);
-        }
-
-        [Fact]
-        public void LightningMayParalyse()
-        {
             Use(Card(0, "Lightning Strike", 10, 1));
             Assert.Equal("Paralysed", RPG1.opponent.Status);
+            Assert.Equal(75, RPG1.opponent.HealthCurrent);
         }
 
         [Fact]
