@@ -45,12 +45,15 @@ namespace Computing_Project {
                 else if (RPG1.player.TotalDeck[playerAttackCardPos].StatusEffect == "Melee only") {
                     // Is the player in range for a melee attack
                     if (CardGame.playerLocation[0] - CardGame.opponentLocation[0] <= 80 && CardGame.playerLocation[0] - CardGame.opponentLocation[0] >= -80 && CardGame.playerLocation[1] - CardGame.opponentLocation[1] <= 80 && CardGame.playerLocation[1] - CardGame.opponentLocation[1] >= -80) {
-                        // The form closes only on a hit; out of range, the energy stays spent and
+                        // The form closes only on a hit; out of range, the energy is given back and
                         // the dialog stays open.
                         cardUse();
                         Close();
                     }
-                    else { MessageBox.Show("You need to be closer to your opponent to use a melee only card"); }
+                    else {
+                        RPG1.player.EnergyCurrent = RPG1.player.EnergyCurrent + RPG1.player.TotalDeck[playerAttackCardPos].EnergyCost;
+                        MessageBox.Show("You need to be closer to your opponent to use a melee only card");
+                    }
                 }
                 else if (RPG1.player.TotalDeck[playerAttackCardPos].StatusEffect == "Paralysed") {
                     cardUse();

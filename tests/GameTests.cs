@@ -364,6 +364,7 @@ namespace Computing_Project.Tests
             AttackCard card = Card(0, "Stab", 22);
             Assert.Equal(new[] { "You need to be closer to your opponent to use a melee only card" }, Use(card));
             Assert.Equal(100, RPG1.opponent.HealthCurrent);
+            Assert.Equal(25, RPG1.player.EnergyCurrent);
 
             CardGame.playerLocation = new[] { CardGame.opponentLocation[0] - 75, CardGame.opponentLocation[1] };
             Assert.Equal(new[] { "The opponent has 78 health!" }, Use(card));
