@@ -302,7 +302,6 @@ namespace Computing_Project
                 int damage = 0;
                 //Given a random number between the low and high damage of their selected card then inflicts that damage.
                 damage = rnd.Next((RPG1.opponent.CurrentDeck[opponentCardPos].LowDamage + 10), (RPG1.opponent.CurrentDeck[opponentCardPos].HighDamage + 11));
-                RPG1.player.HealthCurrent -= damage;
                 if (RPG1.opponent.CurrentDeck[opponentCardPos].Name == "Heal")
                 {
                     RPG1.opponent.HealthCurrent += RPG1.opponent.CurrentDeck[opponentCardPos].StatusDamage;
@@ -310,6 +309,7 @@ namespace Computing_Project
                 }
                 else
                 {
+                    RPG1.player.HealthCurrent -= damage;
                     MessageBox.Show("You took " + damage + " damage!");
 
                     //Closes the game if the player's health is less than one.

@@ -436,6 +436,7 @@ namespace Computing_Project.Tests
 
             RPG1.opponent.HealthCurrent = 50;
             Assert.Equal("The opponent has 80 health!", EndTurn(3).First());
+            Assert.Equal(120, RPG1.player.HealthCurrent);
         }
 
         [Fact]
