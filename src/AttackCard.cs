@@ -108,17 +108,17 @@ namespace Computing_Project {
                 RPG1.cardGameOpen =  false;
                 Methods.closeForms("RPG1");
                 int tempC = 0;
-                bool colgoinFound = false;
+                bool goldCoinFound = false;
                 // Every item named "Gold coin" is incremented, so duplicates each gain one.
                 foreach (Methods.item item in RPG1.player.Inventory) {
                     if (item.Name == "Gold coin") { 
                         RPG1.player.Inventory[tempC].Quantity = RPG1.player.Inventory[tempC].Quantity + 1;
-                        colgoinFound = true;
+                        goldCoinFound = true;
                     }
                     tempC++;
                 }
                 // Methods.coin is added only when no gold coin stack exists yet.
-                if (colgoinFound == false) { RPG1.player.Inventory.Add(Methods.coin); }
+                if (goldCoinFound == false) { RPG1.player.Inventory.Add(Methods.coin); }
             }
             else { MessageBox.Show("The opponent has " + Convert.ToString(RPG1.opponent.HealthCurrent) + " health!"); }
         }

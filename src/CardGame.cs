@@ -136,10 +136,10 @@ namespace Computing_Project
                 // The upper bound is exclusive, so the index is always valid while the deck is not
                 // empty. The card at this index is removed only after its window has been shown.
                 playerCardPos = rnd.Next(0, RPG1.player.CurrentDeck.Count);
-                AttackCard form4 = new AttackCard();
-                form4.Show();
+                AttackCard frmAttackCard = new AttackCard();
+                frmAttackCard.Show();
                 //Places the card window 830 from the left, with each card 230 below the previous one starting at 100 from the top.
-                form4.SetDesktopLocation(830, 100 + (i * 230));
+                frmAttackCard.SetDesktopLocation(830, 100 + (i * 230));
                 // The drawn card is removed from CurrentDeck, so the same draw can't be repeated.
                 // TotalDeck is kept for the next battle.
                 RPG1.player.CurrentDeck.RemoveAt(playerCardPos);
@@ -213,10 +213,10 @@ namespace Computing_Project
                 if (RPG1.player.CurrentDeck.Count == 1)
                 {
                     playerCardPos = rnd.Next(0, RPG1.player.CurrentDeck.Count);
-                    AttackCard form4 = new AttackCard();
-                    form4.Show();
+                    AttackCard frmAttackCard = new AttackCard();
+                    frmAttackCard.Show();
                     //Places the single card window 830 from the left and 100 from the top.
-                    form4.SetDesktopLocation(830, 100);
+                    frmAttackCard.SetDesktopLocation(830, 100);
                     RPG1.player.CurrentDeck.RemoveAt(playerCardPos);
                 }
                 else
@@ -226,10 +226,10 @@ namespace Computing_Project
                     {
                         System.Threading.Thread.Sleep(3);
                         playerCardPos = rnd.Next(0, RPG1.player.CurrentDeck.Count);
-                        AttackCard form4 = new AttackCard();
-                        form4.Show();
+                        AttackCard frmAttackCard = new AttackCard();
+                        frmAttackCard.Show();
                         //Places the card window 830 from the left, with each card 230 below the previous one starting at 100 from the top.
-                        form4.SetDesktopLocation(830, 100 + (i * 230));
+                        frmAttackCard.SetDesktopLocation(830, 100 + (i * 230));
                         RPG1.player.CurrentDeck.RemoveAt(playerCardPos);
                     }
                     MessageBox.Show("You have " + RPG1.player.CurrentDeck.Count + " items in your deck!");

@@ -19,14 +19,14 @@ namespace Computing_Project
 
         private void DeckCustomise_Load(object sender, EventArgs e)
         {
-            foreach (Methods.card CARD in RPG1.player.TotalDeck)
+            foreach (Methods.card card in RPG1.player.TotalDeck)
             {
-                lbxTotalDeckCards.Items.Add(CARD.Name);
+                lbxTotalDeckCards.Items.Add(card.Name);
             }
 
-            foreach (Methods.card CARD in RPG1.player.InactiveDeck)
+            foreach (Methods.card card in RPG1.player.InactiveDeck)
             {
-                lbxInactiveDeckCards.Items.Add(CARD.Name);
+                lbxInactiveDeckCards.Items.Add(card.Name);
             }
         }
 
@@ -34,14 +34,14 @@ namespace Computing_Project
         {
             if (listBoxClicked == 0)
             {
-                foreach (Methods.card CARD in RPG1.player.TotalDeck)
+                foreach (Methods.card card in RPG1.player.TotalDeck)
                 {
                     // Cards are matched by name, so if two cards share a name the first one in the
                     // list is moved.
-                    if (lbxTotalDeckCards.SelectedItem != null && CARD.Name == lbxTotalDeckCards.SelectedItem.ToString())
+                    if (lbxTotalDeckCards.SelectedItem != null && card.Name == lbxTotalDeckCards.SelectedItem.ToString())
                     {
-                        RPG1.player.InactiveDeck.Add(CARD);
-                        RPG1.player.TotalDeck.Remove(CARD);
+                        RPG1.player.InactiveDeck.Add(card);
+                        RPG1.player.TotalDeck.Remove(card);
                         MessageBox.Show("Card moved");
                         // The break must follow the Remove, because continuing a foreach over a
                         // list that has just been changed throws InvalidOperationException.
@@ -51,12 +51,12 @@ namespace Computing_Project
             }
             else
             {
-                foreach (Methods.card CARD in RPG1.player.InactiveDeck)
+                foreach (Methods.card card in RPG1.player.InactiveDeck)
                 {
-                    if (lbxInactiveDeckCards.SelectedItem != null && CARD.Name == lbxInactiveDeckCards.SelectedItem.ToString())
+                    if (lbxInactiveDeckCards.SelectedItem != null && card.Name == lbxInactiveDeckCards.SelectedItem.ToString())
                     {
-                        RPG1.player.TotalDeck.Add(CARD);
-                        RPG1.player.InactiveDeck.Remove(CARD);
+                        RPG1.player.TotalDeck.Add(card);
+                        RPG1.player.InactiveDeck.Remove(card);
                         MessageBox.Show("Card moved");
                         break;
                     }
@@ -68,14 +68,14 @@ namespace Computing_Project
             lbxTotalDeckCards.Items.Clear();
             lbxInactiveDeckCards.Items.Clear();
 
-            foreach (Methods.card CARD in RPG1.player.TotalDeck)
+            foreach (Methods.card card in RPG1.player.TotalDeck)
             {
-                lbxTotalDeckCards.Items.Add(CARD.Name);
+                lbxTotalDeckCards.Items.Add(card.Name);
             }
 
-            foreach (Methods.card CARD in RPG1.player.InactiveDeck)
+            foreach (Methods.card card in RPG1.player.InactiveDeck)
             {
-                lbxInactiveDeckCards.Items.Add(CARD.Name);
+                lbxInactiveDeckCards.Items.Add(card.Name);
             }
         }
 
@@ -105,17 +105,17 @@ namespace Computing_Project
                 return;
             }
 
-            foreach (Methods.card CARD in RPG1.player.TotalDeck)
+            foreach (Methods.card card in RPG1.player.TotalDeck)
             {
-                if (CARD.Name == lbxTotalDeckCards.SelectedItem.ToString())
+                if (card.Name == lbxTotalDeckCards.SelectedItem.ToString())
                 {
-                    lblName.Text = CARD.Name;
+                    lblName.Text = card.Name;
                     // Shown as a range, e.g. LowDamage 3 and HighDamage 7 give "3 - 7".
-                    lblDamage.Text = CARD.LowDamage + " - " + CARD.HighDamage;
-                    lblEnergy.Text = CARD.EnergyCost.ToString();
-                    lblStatusEff.Text = CARD.StatusEffect;
-                    lblStatusDam.Text = CARD.StatusDamage.ToString();
-                    lblDescription.Text = CARD.Description;
+                    lblDamage.Text = card.LowDamage + " - " + card.HighDamage;
+                    lblEnergy.Text = card.EnergyCost.ToString();
+                    lblStatusEff.Text = card.StatusEffect;
+                    lblStatusDam.Text = card.StatusDamage.ToString();
+                    lblDescription.Text = card.Description;
                     break;
                 }
             }

@@ -12,11 +12,11 @@ namespace Computing_Project
 
         private void InventoryScreen_Load(object sender, EventArgs e)
         {
-            foreach (Methods.item IT in RPG1.player.Inventory)
+            foreach (Methods.item item in RPG1.player.Inventory)
             {
                 // Each line shows the name and count, e.g. Name "Potion" with Quantity 3 gives
                 // "Potion x3". The list is filled once on load and does not refresh while open.
-                lbxInventory.Items.Add(IT.Name + " x" + IT.Quantity);
+                lbxInventory.Items.Add(item.Name + " x" + item.Quantity);
             }
         }
 

@@ -155,16 +155,16 @@ namespace Computing_Project
 
             // Application.OpenForms is copied first because closing a form removes it from that
             // collection, which would break the enumeration.
-            foreach (Form LOCALFORM in Application.OpenForms)
+            foreach (Form form in Application.OpenForms)
             {
-                openForms.Add(LOCALFORM);
+                openForms.Add(form);
             }
 
-            foreach (Form LOCALFORM in openForms)
+            foreach (Form form in openForms)
             {
-                if (LOCALFORM.Name != keepForm)
+                if (form.Name != keepForm)
                 {
-                    LOCALFORM.Close();
+                    form.Close();
                 }
             }
         }
