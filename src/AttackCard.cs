@@ -107,15 +107,13 @@ namespace Computing_Project {
                 MessageBox.Show("You have won!");
                 RPG1.cardGameOpen =  false;
                 Methods.closeForms("RPG1");
-                int tempC = 0;
                 bool goldCoinFound = false;
                 // Every item named "Gold coin" is incremented, so duplicates each gain one.
                 foreach (Methods.item item in RPG1.player.Inventory) {
                     if (item.Name == "Gold coin") { 
-                        RPG1.player.Inventory[tempC].Quantity = RPG1.player.Inventory[tempC].Quantity + 1;
+                        item.Quantity = item.Quantity + 1;
                         goldCoinFound = true;
                     }
-                    tempC++;
                 }
                 // Methods.coin is added only when no gold coin stack exists yet.
                 if (goldCoinFound == false) { RPG1.player.Inventory.Add(Methods.coin); }

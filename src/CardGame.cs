@@ -299,9 +299,8 @@ namespace Computing_Project
             StatusCheck();
             if (opponentCardUse)
             {
-                int damage = 0;
                 //Given a random number between the low and high damage of their selected card then inflicts that damage.
-                damage = rnd.Next((RPG1.opponent.CurrentDeck[opponentCardPos].LowDamage + 10), (RPG1.opponent.CurrentDeck[opponentCardPos].HighDamage + 11));
+                int damage = rnd.Next(RPG1.opponent.CurrentDeck[opponentCardPos].LowDamage + 10, RPG1.opponent.CurrentDeck[opponentCardPos].HighDamage + 11);
                 if (RPG1.opponent.CurrentDeck[opponentCardPos].Name == "Heal")
                 {
                     RPG1.opponent.HealthCurrent += RPG1.opponent.CurrentDeck[opponentCardPos].StatusDamage;
