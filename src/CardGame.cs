@@ -191,7 +191,7 @@ namespace Computing_Project
             {
                 RPG1.player.EnergyCurrent += 8;
             }
-            else if (!(RPG1.player.EnergyCurrent > 25))
+            else if (!(RPG1.player.EnergyCurrent > RPG1.player.EnergyMax))
             {
                 RPG1.player.EnergyCurrent = RPG1.player.EnergyMax;
             }
