@@ -457,8 +457,8 @@ namespace Computing_Project
 		{
 			this.components = new Container();
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(RPG1));
-			this.lblClientTest2 = new Label();
-			this.lblClientTest1 = new Label();
+			this.lblMageHint = new Label();
+			this.lblBattleHint = new Label();
 			this.pbxOpponentNPC = new PictureBox();
 			this.pbxRightBoundary = new PictureBox();
 			this.pbxLeftBoundary = new PictureBox();
@@ -493,25 +493,25 @@ namespace Computing_Project
 			((ISupportInitialize)(this.pbxBattleMasterNPC)).BeginInit();
 			this.SuspendLayout();
 			// 
-			// lblClientTest2
+			// lblMageHint
 			// 
-			this.lblClientTest2.AutoSize = true;
-			this.lblClientTest2.BackColor = Color.AliceBlue;
-			this.lblClientTest2.Location = new Point(659, 508);
-			this.lblClientTest2.Name = "lblClientTest2";
-			this.lblClientTest2.Size = new Size(139, 39);
-			this.lblClientTest2.TabIndex = 11;
-			this.lblClientTest2.Text = "Click on the Mage if you \r\nwant to learn about combat!\r\n ";
+			this.lblMageHint.AutoSize = true;
+			this.lblMageHint.BackColor = Color.AliceBlue;
+			this.lblMageHint.Location = new Point(659, 508);
+			this.lblMageHint.Name = "lblMageHint";
+			this.lblMageHint.Size = new Size(139, 39);
+			this.lblMageHint.TabIndex = 11;
+			this.lblMageHint.Text = "Click on the Mage if you \r\nwant to learn about combat!\r\n ";
 			// 
-			// lblClientTest1
+			// lblBattleHint
 			// 
-			this.lblClientTest1.AutoSize = true;
-			this.lblClientTest1.BackColor = Color.AliceBlue;
-			this.lblClientTest1.Location = new Point(0, 520);
-			this.lblClientTest1.Name = "lblClientTest1";
-			this.lblClientTest1.Size = new Size(188, 26);
-			this.lblClientTest1.TabIndex = 12;
-			this.lblClientTest1.Text = "Click on the opponent to start a Battle!\r\n ";
+			this.lblBattleHint.AutoSize = true;
+			this.lblBattleHint.BackColor = Color.AliceBlue;
+			this.lblBattleHint.Location = new Point(0, 520);
+			this.lblBattleHint.Name = "lblBattleHint";
+			this.lblBattleHint.Size = new Size(188, 26);
+			this.lblBattleHint.TabIndex = 12;
+			this.lblBattleHint.Text = "Click on the opponent to start a Battle!\r\n ";
 			// 
 			// pbxOpponentNPC
 			// 
@@ -713,8 +713,8 @@ namespace Computing_Project
 			this.Controls.Add(this.pbxTraderNPC);
 			this.Controls.Add(this.lblInventory);
 			this.Controls.Add(this.pbxOpponentNPC);
-			this.Controls.Add(this.lblClientTest1);
-			this.Controls.Add(this.lblClientTest2);
+			this.Controls.Add(this.lblBattleHint);
+			this.Controls.Add(this.lblMageHint);
 			this.Controls.Add(this.pbxRightBoundary);
 			this.Controls.Add(this.pbxLeftBoundary);
 			this.Controls.Add(this.pbxTrainingDummy);
@@ -763,8 +763,8 @@ namespace Computing_Project
 		private PictureBox pbxHouse4;
 		private PictureBox pbxLeftBoundary;
 		private PictureBox pbxRightBoundary;
-		private Label lblClientTest2;
-		private Label lblClientTest1;
+		private Label lblMageHint;
+		private Label lblBattleHint;
 		private PictureBox pbxOpponentNPC;
 		private Label lblInventory;
 		private PictureBox pbxTraderNPC;
