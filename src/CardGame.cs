@@ -124,9 +124,9 @@ namespace Computing_Project
             RPG1.player.MoveCurrent = RPG1.player.MoveMax;
             RPG1.opponent.Name = "opponent";
             RPG1.opponent.HealthMax = 100;
-            RPG1.opponent.HealthCurrent = 100;
+            RPG1.opponent.HealthCurrent = RPG1.opponent.HealthMax;
             RPG1.opponent.EnergyMax = 15;
-            RPG1.opponent.EnergyCurrent = 15;
+            RPG1.opponent.EnergyCurrent = RPG1.opponent.EnergyMax;
             
             // Each pass removes one card, so two cards are dealt in total. The second window sits
             // at 100 + 230 = 330 from the top.
